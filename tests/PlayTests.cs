@@ -30,4 +30,12 @@ public class PlayTests
 		Assert.Contains("10.5", lines);
 		Assert.DoesNotContain("10", lines);
 	}
+
+	[Fact]
+	public void AdShowsOnceAndEndsTheSplashAtOneSecond()
+	{
+		var lines = Run("20", "Splash", "AdmobInterstitial");
+		Assert.Single(lines, "Interstitial " + AdmobInterstitial.InterUnit_Id);
+		Assert.Equal(1f, Time.time);
+	}
 }
