@@ -8,9 +8,10 @@ public static class Play
 	public static void Main(string[] args)
 	{
 		var scene = args.Skip(1).Select(name => Activator.CreateInstance(Type.GetType(name))).ToArray();
+		var seconds = float.Parse(args[0]);
 		Send(scene, "Awake");
 		Send(scene, "Start");
-		while (Application.loadedLevel == 0 && Time.time < float.Parse(args[0])) {
+		while (Application.loadedLevel == 0 && Time.time < seconds) {
 			Time.deltaTime = 0.5f * Time.timeScale;
 			Time.time += Time.deltaTime;
 			Send(scene, "Update");
