@@ -5,20 +5,20 @@ public class Splash : MonoBehaviour
 {
 	public Texture splashTexture ;
 	[System.NonSerialized]
-	public static float g;
+	public static float timer;
 	
 	
 	public virtual void  Start (){
 		
 		Time.timeScale = 1;
 	
-		g = 0;
+		timer = 0;
 	}
 
 	public virtual void  Update (){
-		g = g + Time.deltaTime;
-		if(g > 8.3f) Application.LoadLevel(1);
-		print(g);
+		timer = timer + Time.deltaTime;
+		if(timer > 8.3f) Application.LoadLevel(1);
+		print(timer);
 	}
 
 	public virtual void  Main (){

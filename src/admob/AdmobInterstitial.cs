@@ -37,7 +37,7 @@ public class AdmobInterstitial : MonoBehaviour
 			
 			bol_ = false;
 			jo.Call("displayInterstitial");
-			Splash.g = 8.3f;
+			Splash.timer = 8.3f;
 		}
 	}
 }
